@@ -22,7 +22,14 @@ namespace OxyPlot.WindowsForms
         public PlotModel Model
         {
             get { return _model; }
-            set { _model = value; Invalidate(); }
+            set
+            {
+                _model = value;
+                // The data is read once here; each paint only lays out and draws.
+                if (value != null)
+                    ((IPlotModel)value).Update(true);
+                Invalidate();
+            }
         }
 
         public Cursor PanCursor { get; set; }
@@ -33,12 +40,8 @@ namespace OxyPlot.WindowsForms
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            IPlotModel model = _model;
-            if (model != null)
-            {
-                model.Update(true);
-                model.Render(new GraphicsRenderContext(e.Graphics), new OxyRect(0, 0, ClientSize.Width, ClientSize.Height));
-            }
+            if (_model != null)
+                ((IPlotModel)_model).Render(new GraphicsRenderContext(e.Graphics), new OxyRect(0, 0, ClientSize.Width, ClientSize.Height));
         }
     }
 
