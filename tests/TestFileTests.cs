@@ -1,7 +1,9 @@
 using SmartDCP.Shared;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using Xunit;
 
 namespace SmartDCP.Tests
@@ -31,6 +33,17 @@ namespace SmartDCP.Tests
             var sample = test.Samples[1];
             Assert.Equal(new[] { 1000, 20, 5, 35.46 }, new[] { sample.Time, sample.Depth, sample.Delta, sample.CBR });
             Assert.Equal(path, sample.Path);
+
+            // A culture with a decimal comma writes and reads the same rows.
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Test.Write(samples);
+                Assert.Equal("1000,Road_ 1,20,5,35.46", File.ReadAllLines(path)[5]);
+                Assert.Equal(35.46, Test.Load(path).Samples[2].CBR);
+            }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
 
             Assert.Null(Test.Load(Path.Combine(Test.Directory, "missing.csv")));
             Assert.Null(Test.Load(""));

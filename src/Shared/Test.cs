@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 
 namespace SmartDCP.Shared
@@ -75,7 +76,7 @@ namespace SmartDCP.Shared
                     var name = sample.Name == null ? string.Empty : sample.Name;
                     // Commas in the name become underscores so every row still splits into exactly
                     // five fields. Time, depth and delta are cut to whole numbers.
-                    File.AppendAllText(sample.Path, string.Format("{0},{1},{2},{3},{4:F2}\n", (long)sample.Time, name.Replace(",", "_"), (long)sample.Depth, (long)sample.Delta, sample.CBR));
+                    File.AppendAllText(sample.Path, string.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4:F2}\n", (long)sample.Time, name.Replace(",", "_"), (long)sample.Depth, (long)sample.Delta, sample.CBR));
                 }
             }
         }
@@ -115,13 +116,14 @@ namespace SmartDCP.Shared
                         {
                             var sample = new Sample();
                             sample.Path = path;
-                            if (double.TryParse(items[0], out sample.Time) &&
-                                double.TryParse(items[2], out sample.Depth) &&
-                                double.TryParse(items[3], out sample.Delta) &&
-                                double.TryParse(items[4], out sample.CBR)
+                            if (double.TryParse(items[0], NumberStyles.Float, CultureInfo.InvariantCulture, out sample.Time) &&
+                                double.TryParse(items[2], NumberStyles.Float, CultureInfo.InvariantCulture, out sample.Depth) &&
+                                double.TryParse(items[3], NumberStyles.Float, CultureInfo.InvariantCulture, out sample.Delta) &&
+                                double.TryParse(items[4], NumberStyles.Float, CultureInfo.InvariantCulture, out sample.CBR)
                                 )
                             {
                                 var name = items[1].Trim();
+                                sample.Name = name;
                                 // The test takes the first non-empty name found in its rows.
                                 if (string.IsNullOrEmpty(test.Name) && !string.IsNullOrEmpty(name))
                                     test.Name = name;
