@@ -40,7 +40,7 @@ namespace SmartDCP
             this.openDataFolderToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.dataFolderToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
-            this.vToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
+            this.viewToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.refreshToolStripMenuItem = new global::System.Windows.Forms.ToolStripMenuItem();
             this.splitContainer = new global::System.Windows.Forms.SplitContainer();
             this.treeView = new global::System.Windows.Forms.TreeView();
@@ -109,7 +109,7 @@ namespace SmartDCP
             // 
             this.menuStrip.Items.AddRange(new global::System.Windows.Forms.ToolStripItem[] {
             this.fileToolStripMenuItem,
-            this.vToolStripMenuItem});
+            this.viewToolStripMenuItem});
             this.menuStrip.Location = new global::System.Drawing.Point(0, 0);
             this.menuStrip.Name = "menuStrip";
             this.menuStrip.Size = new global::System.Drawing.Size(987, 24);
@@ -147,13 +147,13 @@ namespace SmartDCP
             this.exitToolStripMenuItem.Text = "E&xit";
             this.exitToolStripMenuItem.Click += new global::System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
-            // vToolStripMenuItem
+            // viewToolStripMenuItem
             // 
-            this.vToolStripMenuItem.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[] {
+            this.viewToolStripMenuItem.DropDownItems.AddRange(new global::System.Windows.Forms.ToolStripItem[] {
             this.refreshToolStripMenuItem});
-            this.vToolStripMenuItem.Name = "vToolStripMenuItem";
-            this.vToolStripMenuItem.Size = new global::System.Drawing.Size(44, 20);
-            this.vToolStripMenuItem.Text = "&View";
+            this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
+            this.viewToolStripMenuItem.Size = new global::System.Drawing.Size(44, 20);
+            this.viewToolStripMenuItem.Text = "&View";
             // 
             // refreshToolStripMenuItem
             // 
@@ -408,7 +408,7 @@ namespace SmartDCP
         private global::System.Windows.Forms.TableLayoutPanel tableLayoutPanelDepthPlot;
         private global::System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
         private global::System.Windows.Forms.Button buttonCopyDepthPlot;
-        private global::System.Windows.Forms.ToolStripMenuItem vToolStripMenuItem;
+        private global::System.Windows.Forms.ToolStripMenuItem viewToolStripMenuItem;
         private global::System.Windows.Forms.ToolStripMenuItem refreshToolStripMenuItem;
         private global::System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private global::System.Windows.Forms.ToolStripMenuItem openDataFolderToolStripMenuItem;

@@ -91,7 +91,7 @@ namespace SmartDCP.Tests
             Open();
             DataFolder.Write("20261213120000.csv", "1000,Road 2,20,20,35.20\n");
 
-            Click("vToolStripMenuItem", "refreshToolStripMenuItem");
+            Click("viewToolStripMenuItem", "refreshToolStripMenuItem");
 
             Assert.Equal(new[] { "Road 1", "Road 2" }, Texts(DataNode()).OrderBy(t => t));
         }
