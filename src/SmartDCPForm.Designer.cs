@@ -48,15 +48,15 @@ namespace SmartDCP
             this.tabControl = new global::System.Windows.Forms.TabControl();
             this.tabPageCBRPlot = new global::System.Windows.Forms.TabPage();
             this.tableLayoutPanelCBRPlot = new global::System.Windows.Forms.TableLayoutPanel();
-            this.flowLayoutPanel = new global::System.Windows.Forms.FlowLayoutPanel();
+            this.flowLayoutPanelCBRPlot = new global::System.Windows.Forms.FlowLayoutPanel();
             this.buttonCopyCBRPlot = new global::System.Windows.Forms.Button();
             this.tabPageDeltaPlot = new global::System.Windows.Forms.TabPage();
             this.tableLayoutPanelDeltaPlot = new global::System.Windows.Forms.TableLayoutPanel();
-            this.flowLayoutPanel1 = new global::System.Windows.Forms.FlowLayoutPanel();
+            this.flowLayoutPanelDeltaPlot = new global::System.Windows.Forms.FlowLayoutPanel();
             this.buttonCopyDeltaPlot = new global::System.Windows.Forms.Button();
             this.tabPageDepthPlot = new global::System.Windows.Forms.TabPage();
             this.tableLayoutPanelDepthPlot = new global::System.Windows.Forms.TableLayoutPanel();
-            this.flowLayoutPanel2 = new global::System.Windows.Forms.FlowLayoutPanel();
+            this.flowLayoutPanelDepthPlot = new global::System.Windows.Forms.FlowLayoutPanel();
             this.buttonCopyDepthPlot = new global::System.Windows.Forms.Button();
             this.statusStrip.SuspendLayout();
             this.menuStrip.SuspendLayout();
@@ -67,13 +67,13 @@ namespace SmartDCP
             this.tabControl.SuspendLayout();
             this.tabPageCBRPlot.SuspendLayout();
             this.tableLayoutPanelCBRPlot.SuspendLayout();
-            this.flowLayoutPanel.SuspendLayout();
+            this.flowLayoutPanelCBRPlot.SuspendLayout();
             this.tabPageDeltaPlot.SuspendLayout();
             this.tableLayoutPanelDeltaPlot.SuspendLayout();
-            this.flowLayoutPanel1.SuspendLayout();
+            this.flowLayoutPanelDeltaPlot.SuspendLayout();
             this.tabPageDepthPlot.SuspendLayout();
             this.tableLayoutPanelDepthPlot.SuspendLayout();
-            this.flowLayoutPanel2.SuspendLayout();
+            this.flowLayoutPanelDepthPlot.SuspendLayout();
             this.SuspendLayout();
             // 
             // statusStrip
@@ -233,7 +233,7 @@ namespace SmartDCP
             // 
             this.tableLayoutPanelCBRPlot.ColumnCount = 1;
             this.tableLayoutPanelCBRPlot.ColumnStyles.Add(new global::System.Windows.Forms.ColumnStyle(global::System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanelCBRPlot.Controls.Add(this.flowLayoutPanel, 0, 1);
+            this.tableLayoutPanelCBRPlot.Controls.Add(this.flowLayoutPanelCBRPlot, 0, 1);
             this.tableLayoutPanelCBRPlot.Dock = global::System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelCBRPlot.Location = new global::System.Drawing.Point(3, 3);
             this.tableLayoutPanelCBRPlot.Name = "tableLayoutPanelCBRPlot";
@@ -243,14 +243,14 @@ namespace SmartDCP
             this.tableLayoutPanelCBRPlot.Size = new global::System.Drawing.Size(737, 657);
             this.tableLayoutPanelCBRPlot.TabIndex = 0;
             // 
-            // flowLayoutPanel
+            // flowLayoutPanelCBRPlot
             // 
-            this.flowLayoutPanel.Controls.Add(this.buttonCopyCBRPlot);
-            this.flowLayoutPanel.Dock = global::System.Windows.Forms.DockStyle.Fill;
-            this.flowLayoutPanel.Location = new global::System.Drawing.Point(3, 617);
-            this.flowLayoutPanel.Name = "flowLayoutPanel";
-            this.flowLayoutPanel.Size = new global::System.Drawing.Size(731, 37);
-            this.flowLayoutPanel.TabIndex = 0;
+            this.flowLayoutPanelCBRPlot.Controls.Add(this.buttonCopyCBRPlot);
+            this.flowLayoutPanelCBRPlot.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.flowLayoutPanelCBRPlot.Location = new global::System.Drawing.Point(3, 617);
+            this.flowLayoutPanelCBRPlot.Name = "flowLayoutPanelCBRPlot";
+            this.flowLayoutPanelCBRPlot.Size = new global::System.Drawing.Size(731, 37);
+            this.flowLayoutPanelCBRPlot.TabIndex = 0;
             // 
             // buttonCopyCBRPlot
             // 
@@ -277,7 +277,7 @@ namespace SmartDCP
             // 
             this.tableLayoutPanelDeltaPlot.ColumnCount = 1;
             this.tableLayoutPanelDeltaPlot.ColumnStyles.Add(new global::System.Windows.Forms.ColumnStyle(global::System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanelDeltaPlot.Controls.Add(this.flowLayoutPanel1, 0, 1);
+            this.tableLayoutPanelDeltaPlot.Controls.Add(this.flowLayoutPanelDeltaPlot, 0, 1);
             this.tableLayoutPanelDeltaPlot.Dock = global::System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelDeltaPlot.Location = new global::System.Drawing.Point(3, 3);
             this.tableLayoutPanelDeltaPlot.Name = "tableLayoutPanelDeltaPlot";
@@ -287,14 +287,14 @@ namespace SmartDCP
             this.tableLayoutPanelDeltaPlot.Size = new global::System.Drawing.Size(737, 660);
             this.tableLayoutPanelDeltaPlot.TabIndex = 1;
             // 
-            // flowLayoutPanel1
+            // flowLayoutPanelDeltaPlot
             // 
-            this.flowLayoutPanel1.Controls.Add(this.buttonCopyDeltaPlot);
-            this.flowLayoutPanel1.Dock = global::System.Windows.Forms.DockStyle.Fill;
-            this.flowLayoutPanel1.Location = new global::System.Drawing.Point(3, 620);
-            this.flowLayoutPanel1.Name = "flowLayoutPanel1";
-            this.flowLayoutPanel1.Size = new global::System.Drawing.Size(731, 37);
-            this.flowLayoutPanel1.TabIndex = 0;
+            this.flowLayoutPanelDeltaPlot.Controls.Add(this.buttonCopyDeltaPlot);
+            this.flowLayoutPanelDeltaPlot.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.flowLayoutPanelDeltaPlot.Location = new global::System.Drawing.Point(3, 620);
+            this.flowLayoutPanelDeltaPlot.Name = "flowLayoutPanelDeltaPlot";
+            this.flowLayoutPanelDeltaPlot.Size = new global::System.Drawing.Size(731, 37);
+            this.flowLayoutPanelDeltaPlot.TabIndex = 0;
             // 
             // buttonCopyDeltaPlot
             // 
@@ -321,7 +321,7 @@ namespace SmartDCP
             // 
             this.tableLayoutPanelDepthPlot.ColumnCount = 1;
             this.tableLayoutPanelDepthPlot.ColumnStyles.Add(new global::System.Windows.Forms.ColumnStyle(global::System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanelDepthPlot.Controls.Add(this.flowLayoutPanel2, 0, 1);
+            this.tableLayoutPanelDepthPlot.Controls.Add(this.flowLayoutPanelDepthPlot, 0, 1);
             this.tableLayoutPanelDepthPlot.Dock = global::System.Windows.Forms.DockStyle.Fill;
             this.tableLayoutPanelDepthPlot.Location = new global::System.Drawing.Point(3, 3);
             this.tableLayoutPanelDepthPlot.Name = "tableLayoutPanelDepthPlot";
@@ -331,14 +331,14 @@ namespace SmartDCP
             this.tableLayoutPanelDepthPlot.Size = new global::System.Drawing.Size(737, 660);
             this.tableLayoutPanelDepthPlot.TabIndex = 1;
             // 
-            // flowLayoutPanel2
+            // flowLayoutPanelDepthPlot
             // 
-            this.flowLayoutPanel2.Controls.Add(this.buttonCopyDepthPlot);
-            this.flowLayoutPanel2.Dock = global::System.Windows.Forms.DockStyle.Fill;
-            this.flowLayoutPanel2.Location = new global::System.Drawing.Point(3, 620);
-            this.flowLayoutPanel2.Name = "flowLayoutPanel2";
-            this.flowLayoutPanel2.Size = new global::System.Drawing.Size(731, 37);
-            this.flowLayoutPanel2.TabIndex = 0;
+            this.flowLayoutPanelDepthPlot.Controls.Add(this.buttonCopyDepthPlot);
+            this.flowLayoutPanelDepthPlot.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            this.flowLayoutPanelDepthPlot.Location = new global::System.Drawing.Point(3, 620);
+            this.flowLayoutPanelDepthPlot.Name = "flowLayoutPanelDepthPlot";
+            this.flowLayoutPanelDepthPlot.Size = new global::System.Drawing.Size(731, 37);
+            this.flowLayoutPanelDepthPlot.TabIndex = 0;
             // 
             // buttonCopyDepthPlot
             // 
@@ -376,13 +376,13 @@ namespace SmartDCP
             this.tabControl.ResumeLayout(false);
             this.tabPageCBRPlot.ResumeLayout(false);
             this.tableLayoutPanelCBRPlot.ResumeLayout(false);
-            this.flowLayoutPanel.ResumeLayout(false);
+            this.flowLayoutPanelCBRPlot.ResumeLayout(false);
             this.tabPageDeltaPlot.ResumeLayout(false);
             this.tableLayoutPanelDeltaPlot.ResumeLayout(false);
-            this.flowLayoutPanel1.ResumeLayout(false);
+            this.flowLayoutPanelDeltaPlot.ResumeLayout(false);
             this.tabPageDepthPlot.ResumeLayout(false);
             this.tableLayoutPanelDepthPlot.ResumeLayout(false);
-            this.flowLayoutPanel2.ResumeLayout(false);
+            this.flowLayoutPanelDepthPlot.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -400,13 +400,13 @@ namespace SmartDCP
         private global::System.Windows.Forms.TabPage tabPageDeltaPlot;
         private global::System.Windows.Forms.TabPage tabPageDepthPlot;
         private global::System.Windows.Forms.TableLayoutPanel tableLayoutPanelCBRPlot;
-        private global::System.Windows.Forms.FlowLayoutPanel flowLayoutPanel;
+        private global::System.Windows.Forms.FlowLayoutPanel flowLayoutPanelCBRPlot;
         private global::System.Windows.Forms.Button buttonCopyCBRPlot;
         private global::System.Windows.Forms.TableLayoutPanel tableLayoutPanelDeltaPlot;
-        private global::System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
+        private global::System.Windows.Forms.FlowLayoutPanel flowLayoutPanelDeltaPlot;
         private global::System.Windows.Forms.Button buttonCopyDeltaPlot;
         private global::System.Windows.Forms.TableLayoutPanel tableLayoutPanelDepthPlot;
-        private global::System.Windows.Forms.FlowLayoutPanel flowLayoutPanel2;
+        private global::System.Windows.Forms.FlowLayoutPanel flowLayoutPanelDepthPlot;
         private global::System.Windows.Forms.Button buttonCopyDepthPlot;
         private global::System.Windows.Forms.ToolStripMenuItem viewToolStripMenuItem;
         private global::System.Windows.Forms.ToolStripMenuItem refreshToolStripMenuItem;
