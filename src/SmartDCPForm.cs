@@ -116,10 +116,10 @@ namespace SmartDCP
 
                 // Looks up the "Data" root node that the designer creates, by its Name. If it is
                 // missing, nothing is listed, but the tree is still expanded.
-                TreeNode[] array = treeView.Nodes.Find("Data", false);
-                if (array.Length > 0)
+                TreeNode[] dataNodes = treeView.Nodes.Find("Data", false);
+                if (dataNodes.Length > 0)
                 {
-                    TreeNode node = array[0];
+                    TreeNode node = dataNodes[0];
                     node.ToolTipText = Test.Directory;
                     node.SelectedImageIndex = 0;
                     node.ImageIndex = 0;
